@@ -1,5 +1,3 @@
-using simpleNum;
-
 namespace simpleNum
 {
 	public class simpleNum
