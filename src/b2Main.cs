@@ -12,9 +12,9 @@ namespace simpleNum
 				PABCSystem.PABCSystem.IsConsoleApplication = true;
 				PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
 				PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
-				PABCSystem_implementation______.PABCSystem_implementation______.ai();
-				PABCExtensions_implementation______.PABCExtensions_implementation______.ak();
-				__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.al();
+				PABCSystem_implementation______.PABCSystem_implementation______.Initialize();
+				PABCExtensions_implementation______.PABCExtensions_implementation______.Initialize();
+				__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.Initialize();
 			}
 		}
 		
@@ -72,7 +72,7 @@ namespace c
 			simpleNum.simpleNum.Initialize();
 			simpleNum.simpleNum.Finish();
 			simpleNum.simpleNum.Run();
-			PABCSystem_implementation______.PABCSystem_implementation______.aj();
+			PABCSystem_implementation______.PABCSystem_implementation______.Finish();
 		}
 	}
 }

@@ -36,12 +36,12 @@ namespace PABCSystem_implementation______
 {
 	public class PABCSystem_implementation______
 	{
-		// Module start-ups: the stand-in has nothing to set up in ai, ak and al.
-		public static void ai()
+		// Module start-ups: the stand-in has nothing to set up in Initialize.
+		public static void Initialize()
 		{
 		}
 		
-		public static void aj()
+		public static void Finish()
 		{
 			Console.Out.Flush();
 		}
@@ -51,7 +51,7 @@ namespace PABCExtensions_implementation______
 {
 	public class PABCExtensions_implementation______
 	{
-		public static void ak()
+		public static void Initialize()
 		{
 		}
 	}
@@ -60,7 +60,7 @@ namespace __RedirectIOMode_implementation______
 {
 	public class __RedirectIOMode_implementation______
 	{
-		public static void al()
+		public static void Initialize()
 		{
 		}
 	}
